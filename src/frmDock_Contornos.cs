@@ -15,8 +15,8 @@ namespace Secciones_3_Solucion
         }
         PoligonoConInteriores _PoligPrincipal;
         /// <summary>
-        /// Holds a position in PoligonosInternos, or -1 for the outer contour. It only changes on a
-        /// node click, so until then export targets index 0.
+        /// Holds a position in PoligonosInternos, or -1 for the outer contour. It changes on a node
+        /// click, and Actualizar sets it to -1 when it selects the root node.
         /// </summary>
         public int PoligonoInternoSeleccionadoIndex = 0;
 
@@ -45,6 +45,7 @@ namespace Secciones_3_Solucion
 
             trvContornos.ExpandAll();
             trvContornos.SelectedNode = nodo;
+            PoligonoInternoSeleccionadoIndex = -1;
         }
 
         /// <summary>
