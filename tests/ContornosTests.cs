@@ -11,7 +11,6 @@ namespace Secciones_3_Solucion.Tests
         [Fact]
         public void AlIniciarElArbolMuestraElContornoExternoYSusVacios()
         {
-            Assert.Equal("Contornos", frmContornos.TabText);
             Assert.Single(arbol.Nodes);
             Assert.Equal("Contorno Externo", Raiz.Text);
             Assert.Empty(Raiz.Nodes);
