@@ -10,8 +10,7 @@ namespace Secciones_3_Solucion
         static void Main()
         {
             Application.EnableVisualStyles();
-            PoligonoConInteriores seccion;
-            Application.Run(CrearVentana(out seccion));
+            Application.Run(CrearVentana(out _));
         }
 
         /// <summary>

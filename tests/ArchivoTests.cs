@@ -13,7 +13,7 @@ namespace Secciones_3_Solucion.Tests
     {
         static string ArchivoTemporal(params string[] lineas)
         {
-            string archivo = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            string archivo = RutaTemporal();
             File.WriteAllLines(archivo, lineas);
             return archivo;
         }
@@ -74,7 +74,7 @@ namespace Secciones_3_Solucion.Tests
             seccion.Puntos.AddRange(Poligono("", 0, 0, 10, 0, 10, 10).Puntos);
             seccion.PoligonosInternos.Add(Poligono("Hueco", 1.0 / 3, 0.1 + 0.2, -2.5e-7, 1e10));
             frmContornos.Actualizar(seccion);
-            string archivo = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            string archivo = RutaTemporal();
 
             Clic(Raiz.Nodes[0]);
             ElegirConDialogos("como archivo de Excel (CSV)",

@@ -99,7 +99,7 @@ namespace Secciones_3_Solucion.Tests
             seccion.Puntos.AddRange(Poligono("", 0, 0, 4, 0, 4, 3).Puntos);
             Elegir("Agregar contorno interno");
             seccion.PoligonosInternos[0].Puntos.Add(new Punto { X = 1, Y = 1 });
-            string archivo = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
+            string archivo = RutaTemporal();
 
             ElegirConDialogos("como archivo de Excel (CSV)",
                 Archivo("saveFileDialog1", archivo, "Save"), Contestar(DialogResult.OK));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -155,6 +156,11 @@ namespace Secciones_3_Solucion.Tests
                 f.Controls["txtY"].Text = y;
                 ((Button)f.Controls["btnAceptar"]).PerformClick();
             };
+        }
+
+        protected static string RutaTemporal()
+        {
+            return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
         }
 
         protected static Poligono Poligono(string descripcion, params double[] xy)
