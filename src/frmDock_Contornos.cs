@@ -48,21 +48,24 @@ namespace Secciones_3_Solucion
             PoligonoInternoSeleccionadoIndex = -1;
         }
 
+        static readonly Font FuenteActiva = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular);
+        static readonly Font FuenteExcluida = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Italic);
+
         /// <summary>
-        /// Active voids are drawn black and regular, and excluded ones dark gray and italic. A new
-        /// Font is created on every call.
+        /// Active voids are drawn black and regular, and excluded ones dark gray and italic. Every
+        /// node shares the same two fonts.
         /// </summary>
         private void ActivarNodo(TreeNode nodo, bool Modo)
         {
             if (Modo)
             {
                 nodo.ForeColor = Color.Black;
-                nodo.NodeFont = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular);
+                nodo.NodeFont = FuenteActiva;
             }
             else
             {
                 nodo.ForeColor = Color.DarkGray;
-                nodo.NodeFont = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Italic);
+                nodo.NodeFont = FuenteExcluida;
             }
         }
         #endregion
@@ -73,7 +76,7 @@ namespace Secciones_3_Solucion
             switch (e.Node.Level)
             {
                 case 0: //Principal
-                    // -1 means the outer contour is selected; the CSV export at line 289 relies on
+                    // -1 means the outer contour is selected; the CSV export relies on
                     // this value to pick the outer contour instead of an entry of
                     // PoligonosInternos.
                     PoligonoInternoSeleccionadoIndex = -1;

@@ -106,6 +106,14 @@ namespace Secciones_3_Solucion.Tests
 
             Assert.Equal(new[] { "0,0", "4,0", "4,3" }, File.ReadAllLines(archivo));
             File.Delete(archivo);
+
+            Clic(Raiz.Nodes[0]);
+            ElegirConDialogos("Eliminar contorno interno", Contestar(DialogResult.Yes));
+            ElegirConDialogos("como archivo de Excel (CSV)",
+                Archivo("saveFileDialog1", archivo, "Save"), Contestar(DialogResult.OK));
+
+            Assert.Equal(new[] { "0,0", "4,0", "4,3" }, File.ReadAllLines(archivo));
+            File.Delete(archivo);
         }
     }
 }
