@@ -34,9 +34,8 @@ namespace Secciones_3_Solucion
 
             trvContornos.Nodes.Clear();
 
-            // The cast reads the outer contour's own description. The root node always stands for
-            // the outer contour, and its children stand for the voids.
-            TreeNode nodo = trvContornos.Nodes.Add(((Poligono)_PoligPrincipal).Descripcion);
+            // The root node always stands for the outer contour, and its children stand for the voids.
+            TreeNode nodo = trvContornos.Nodes.Add(_PoligPrincipal.Descripcion);
             foreach (Poligono polig in _PoligPrincipal.PoligonosInternos)
             {
                 TreeNode nodoInterno = nodo.Nodes.Add(polig.Descripcion);
@@ -181,7 +180,7 @@ namespace Secciones_3_Solucion
             frmSumarVector frmVec = new frmSumarVector();
             if (frmVec.ShowDialog() == DialogResult.OK)
             {
-                ((Poligono)_PoligPrincipal).SumarVector(frmVec.X, frmVec.Y, 0);
+                _PoligPrincipal.SumarVector(frmVec.X, frmVec.Y, 0);
                 if (SeActualizoContornos != null)
                     SeActualizoContornos();
             }
@@ -248,7 +247,7 @@ namespace Secciones_3_Solucion
             Poligono _nvoPoligono = new Poligono();
             // The outer contour keeps its points. The copy is appended as a new inner contour at
             // the end of the list.
-            foreach (Punto punto in ((Poligono)_PoligPrincipal).Puntos)
+            foreach (Punto punto in _PoligPrincipal.Puntos)
             {
                 _nvoPoligono.Puntos.Add(punto);
             }
@@ -273,13 +272,13 @@ namespace Secciones_3_Solucion
                     case 1: //Subnodo = Poligonos internos
                         Poligono polig = _PoligPrincipal.PoligonosInternos[nodo.Index];
 
-                        ((Poligono)_PoligPrincipal).Puntos.Clear();
+                        _PoligPrincipal.Puntos.Clear();
                         foreach (Punto punto in polig.Puntos)
                         {
-                            ((Poligono)_PoligPrincipal).Puntos.Add(punto);
+                            _PoligPrincipal.Puntos.Add(punto);
                         }
-                        ((Poligono)_PoligPrincipal).Descripcion = "Contorno Externo";
-                        ((Poligono)_PoligPrincipal).Informacion = "Este contorno copió todos los puntos de un contorno interno.";
+                        _PoligPrincipal.Descripcion = "Contorno Externo";
+                        _PoligPrincipal.Informacion = "Este contorno copió todos los puntos de un contorno interno.";
 
                         if (SeActualizoContornos != null)
                             SeActualizoContornos();
@@ -295,8 +294,7 @@ namespace Secciones_3_Solucion
             {
                 try
                 {
-                    string _archivo = openFileDialog1.FileName;
-                    List<Poligono> _poligObj = Util.CargarArchivoCSV(_archivo, "Contorno Interno CSV");
+                    List<Poligono> _poligObj = Util.CargarArchivoCSV(openFileDialog1.FileName, "Contorno Interno CSV");
 
                     // Only the first polygon from the file is added and any others are ignored. An
                     // empty result throws here and is reported by the catch below.
